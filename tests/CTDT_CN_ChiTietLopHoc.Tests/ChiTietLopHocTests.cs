@@ -11,6 +11,8 @@ namespace CTDT_CN_ChiTietLopHoc.Tests
     // Each test puts its own rows for two lecturers into QLTDH and removes them afterwards.
     public class ChiTietLopHocTests : IDisposable
     {
+        private Frm_CTDT_CN_ChiTietLopHoc form;
+
         public ChiTietLopHocTests()
         {
             Sql("INSERT INTO GIANGVIEN VALUES ('TGV1', 'Nguyễn Thị Hằng', 'Tiến sĩ'), ('TGV2', 'Phạm Đức', 'Thạc sĩ');" +
@@ -24,6 +26,7 @@ namespace CTDT_CN_ChiTietLopHoc.Tests
 
         public void Dispose()
         {
+            form?.Dispose();
             Sql("DELETE FROM LopHoc WHERE MaLopHoc IN ('TL1', 'TL2', 'TL3'); DELETE FROM MonHoc WHERE MaMonHoc = 'TMH';" +
                 "DELETE FROM PHONG WHERE MAPHONG = 'TP1'; DELETE FROM LOAIPHONG WHERE MALP = 'TLP';" +
                 "DELETE FROM GIANGVIEN WHERE MAGV IN ('TGV1', 'TGV2');");
@@ -39,35 +42,32 @@ namespace CTDT_CN_ChiTietLopHoc.Tests
             }
         }
 
+        // Opens the window for a lecturer as the program does, so that its Load fills the grid.
+        private BindingSource ShowWindow(string maGV)
+        {
+            NgonNgu.CTDT.MaGV = maGV;
+            form = new Frm_CTDT_CN_ChiTietLopHoc();
+            form.Show();
+            return (BindingSource)((GridControl)form.Controls.Find("gridControl1", true).Single()).DataSource;
+        }
+
         [Fact]
         public void WindowShowsOnlyTheLecturersClassesWithTheirJoinedFields()
         {
-            NgonNgu.CTDT.MaGV = "TGV1";
-            using (var form = new Frm_CTDT_CN_ChiTietLopHoc())
-            {
-                form.Show();
-                var grid = (GridControl)form.Controls.Find("gridControl1", true).Single();
-                var rows = ((BindingSource)grid.DataSource).Cast<DataRowView>().ToList();
+            var rows = ShowWindow("TGV1").Cast<DataRowView>().ToList();
 
-                Assert.Equal(new[] { "TL1", "TL2" }, rows.Select(r => (string)r["MaLopHoc"]));
-                Assert.Equal(new object[] { "CTDL nhóm 2", "Buổi chiều", "Cấu trúc dữ liệu", 3, "Phòng B203", "Phòng máy", 45, "Nguyễn Thị Hằng", "Tiến sĩ", 5, 3 },
-                    rows[1].Row.ItemArray.Skip(1));
-            }
+            Assert.Equal(new[] { "TL1", "TL2" }, rows.Select(r => (string)r["MaLopHoc"]));
+            Assert.Equal(new object[] { "CTDL nhóm 2", "Buổi chiều", "Cấu trúc dữ liệu", 3, "Phòng B203", "Phòng máy", 45, "Nguyễn Thị Hằng", "Tiến sĩ", 5, 3 },
+                rows[1].Row.ItemArray.Skip(1));
         }
 
         [Fact]
         public void SecondFillReplacesTheRows()
         {
-            NgonNgu.CTDT.MaGV = "TGV1";
-            using (var form = new Frm_CTDT_CN_ChiTietLopHoc())
-            {
-                form.Show();
-                var grid = (GridControl)form.Controls.Find("gridControl1", true).Single();
-                var table = (QLTDHDataSet.DataTable_ThongTinLopHocDataTable)((DataView)((BindingSource)grid.DataSource).List).Table;
+            var table = (QLTDHDataSet.DataTable_ThongTinLopHocDataTable)((DataView)ShowWindow("TGV1").List).Table;
 
-                Assert.Equal(2, new QLTDHDataSetTableAdapters.DataTable_ThongTinLopHocTableAdapter().Fill_GiangVien(table, "TGV1"));
-                Assert.Equal(2, table.Rows.Count);
-            }
+            Assert.Equal(2, new QLTDHDataSetTableAdapters.DataTable_ThongTinLopHocTableAdapter().Fill_GiangVien(table, "TGV1"));
+            Assert.Equal(2, table.Rows.Count);
         }
     }
 }
